@@ -13,11 +13,12 @@ namespace Unibill.Impl
 
         public FakeGooglePlayPlugin(InventoryDatabase db, ProductIdRemapper remapper)
         {
+            this.db = db;
+            this.remapper = remapper;
         }
 
         /// <summary>
-        /// Only the callback is kept; publicKey is ignored and purchase or restore never calls back
-        /// into it.
+        /// Only the callback is kept, for purchase and restore to report to; publicKey is ignored.
         /// </summary>
         public void initialise(GooglePlayBillingService callback, string publicKey)
         {
@@ -26,10 +27,16 @@ namespace Unibill.Impl
 
         public void purchase(string product)
         {
+            callback.onPurchased(product);
         }
 
         public void restoreTransactions()
         {
+            foreach (string item in db.nonConsumables)
+            {
+                callback.onPurchased(remapper.map(item));
+            }
+            callback.onRestored();
         }
     }
 }

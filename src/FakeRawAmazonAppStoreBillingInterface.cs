@@ -1,8 +1,8 @@
 namespace Unibill.Impl
 {
     /// <summary>
-    /// Every member is an empty body, so no item data, purchase or restore result ever reaches the
-    /// billing service passed to initialise.
+    /// Answers item data, purchase and restore requests by calling back into the billing service
+    /// passed to initialise.
     /// </summary>
     public class FakeRawAmazonAppStoreBillingInterface : IRawAmazonAppStoreBillingInterface
     {
@@ -13,19 +13,22 @@ namespace Unibill.Impl
 
         public void initialise(AmazonAppStoreBillingService amazon)
         {
-
+            this.amazon = amazon;
         }
 
         public void initiateItemDataRequest(string[] productIds)
         {
+            amazon.onProductData(string.Join(",", productIds));
         }
 
         public void initiatePurchaseRequest(string productId)
         {
+            amazon.onPurchased(productId);
         }
 
         public void restoreTransactions()
         {
+            amazon.onRestored();
         }
     }
 }

@@ -1,8 +1,10 @@
+using System.Linq;
+
 namespace Unibill.Impl
 {
     /// <summary>
-    /// All methods and the constructor are empty, so the db and mapper arguments are dropped and no
-    /// product data or purchase result is ever sent to the callback.
+    /// Answers product data, purchase and restore requests from the inventory, under the ids that
+    /// the mapper gives, by calling back into the billing service passed to initialise.
     /// </summary>
     public class FakeStorekitPlugin : IStoreKitPlugin
     {
@@ -18,22 +20,33 @@ namespace Unibill.Impl
         public bool functional;
         public FakeStorekitPlugin(InventoryDatabase db, ProductIdRemapper mapper)
         {
+            this.db = db;
+            this.remapper = mapper;
+            requestProductsResponse = string.Join(",", db.items.Select(mapper.map));
         }
 
         public void storeKitRequestProductData(string productIdentifiers)
         {
+            callback.onProductData(requestProductsResponse);
         }
 
         public void storeKitPurchaseProduct(string productId)
         {
+            callback.onPurchased(productId);
         }
 
         public void storeKitRestoreTransactions()
         {
+            foreach (string item in db.nonConsumables)
+            {
+                callback.onPurchased(remapper.map(item));
+            }
+            callback.onRestored();
         }
 
         public void initialise(AppleAppStoreBillingService callback)
         {
+            this.callback = callback;
         }
     }
 }
